@@ -240,7 +240,7 @@ public static partial class IncidentBundle
         // above the last one read.
         if (sequence <= last?.Sequence)
             sequence = last.Sequence + 1;
-        var payload = new IncidentDropped(reason);
+        var payload = new IncidentDropped(reason, "unknown", null);
         return new IncidentRecord(sequence, metadata.RunId ?? last?.RunId ?? 0, null, last?.At ?? DateTimeOffset.UnixEpoch,
             IncidentPhase.Dropped, null, null, "record.dropped",
             JsonSerializer.SerializeToElement(payload, IncidentJson.Options));
@@ -326,6 +326,26 @@ public static partial class IncidentBundle
         {
             return FrameReadResult.Dropped(sequence, "Bundle frame cannot be decompressed: " + ex.Message, true);
         }
+    }
+
+    private static void WriteFrame(Stream destination, long sequence, byte[] payload)
+    {
+        byte[] encoded;
+        using (var encodedStream = new MemoryStream())
+        {
+            using (var encoder = new BrotliStream(encodedStream, CompressionLevel.Optimal, leaveOpen: true))
+                encoder.Write(payload);
+            encoded = encodedStream.ToArray();
+        }
+        if (encoded.Length > MaximumFrameBytes || payload.Length > MaximumFrameBytes)
+            throw new InvalidOperationException("An incident bundle frame cannot exceed 16 MiB.");
+        var header = new byte[FrameHeaderBytes];
+        BinaryPrimitives.WriteInt64LittleEndian(header, sequence);
+        BinaryPrimitives.WriteInt32LittleEndian(header.AsSpan(8), encoded.Length);
+        BinaryPrimitives.WriteInt32LittleEndian(header.AsSpan(12), payload.Length);
+        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(16), Crc32Checksum.Calculate(encoded));
+        destination.Write(header);
+        destination.Write(encoded);
     }
 
     private static int ReadAvailable(Stream source, Span<byte> buffer)

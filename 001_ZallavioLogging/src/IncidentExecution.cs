@@ -21,7 +21,7 @@ internal abstract class IncidentExecution
     public abstract Task<TResult> InteractionAsync<TRequest, TResult>(
         TRequest request,
         Func<Task<TResult>> live,
-        string kind,
+        string? kind,
         Func<TRequest, string>? partitionBy);
 
     public void TrackDetached(Task task)

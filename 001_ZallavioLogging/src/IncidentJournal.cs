@@ -37,6 +37,9 @@ public sealed class IncidentJournal : IDisposable
 
     public SensitiveValueScrambler SensitiveValues { get; } = new();
 
+    public IncidentJournal(string path, IncidentRoutes routes, TimeProvider timeProvider)
+        : this(path, (routes ?? throw new ArgumentNullException(nameof(routes))).Schema, timeProvider) => _routes = routes;
+
     public IncidentJournal(string path, IncidentSchema schema, TimeProvider timeProvider)
     {
         ArgumentException.ThrowIfNullOrWhiteSpace(path);

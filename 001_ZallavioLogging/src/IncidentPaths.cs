@@ -16,7 +16,7 @@ public static class IncidentPaths
         ArgumentException.ThrowIfNullOrWhiteSpace(applicationName);
         // Example result: LocalApplicationData\Zallavio.Logging\MyApp\events.db.
         return Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
             "Zallavio.Logging",
             applicationName,
             "events.db");

@@ -398,5 +398,8 @@ internal sealed record ReplayTerminal(IncidentTerminalStatus Status, string Kind
 /// </summary>
 public sealed class IncidentReplayedInteractionException : Exception
 {
+    public IncidentReplayedInteractionException(string recordedType, string? message)
+        : base(message) => RecordedType = recordedType;
+
     public string RecordedType { get; }
 }
