@@ -109,8 +109,8 @@ public static class CatalogueJson
         foreach (JsonPropertyInfo property in typeInfo.Properties)
         {
             // String implements IEnumerable of char, so it is excluded here to keep it from being
-            // handled as a collection.
-            if (property.PropertyType != typeof(string)
+            // handled as a collection; a required collection is always written.
+            if (property.PropertyType != typeof(string) && !property.IsRequired
                 && typeof(System.Collections.IEnumerable).IsAssignableFrom(property.PropertyType))
             {
                 // A value that is not an ICollection, such as a lazily built sequence, is still

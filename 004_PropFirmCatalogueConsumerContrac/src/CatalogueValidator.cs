@@ -798,7 +798,7 @@ public static class CatalogueValidator
         }
 
         if (value is not null
-            && value.Unit is not FinancialThresholdUnit.Currency
+            && value.Unit is not FinancialThresholdUnit.CurrencyAmount
             && value.Currency is not null)
         {
             Add(

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Zallavio.Shared.Records;
 
 namespace PropFirmCatalogue.Consumer.Contracts;
 

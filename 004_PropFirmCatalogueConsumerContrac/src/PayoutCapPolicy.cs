@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.ComponentModel.DataAnnotations;
-using Zallavio.Shared.Records;
 
 namespace PropFirmCatalogue.Consumer.Contracts;
 

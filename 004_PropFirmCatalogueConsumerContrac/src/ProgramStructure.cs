@@ -10,4 +10,6 @@ public sealed record ProgramStructure
     public int? EvaluationPhaseCount { get; init; }
 
     public ProgramStageKind? ResultingStage { get; init; }
+
+    public static ProgramStructure Unspecified { get; } = new();
 }
