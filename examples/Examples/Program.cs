@@ -3,11 +3,12 @@ return args.FirstOrDefault() switch
 {
     "shared" => SharedExample.Run(),
     "incidents" when args.Length == 2 => await IncidentsExample.Run(args[1]),
+    "catalogue" when args.Length is 2 or 3 => await CatalogueExample.Run(args[1], args.ElementAtOrDefault(2)),
     _ => Usage(),
 };
 
 static int Usage()
 {
-    Console.Error.WriteLine("usage: Examples shared | incidents <folder>");
+    Console.Error.WriteLine("usage: Examples shared | incidents <folder> | catalogue <baseUri> [cacheDir]");
     return 2;
 }
