@@ -1,6 +1,6 @@
 using Zallavio.Logging;
 
-public sealed record PlaceOrder(string Symbol, int Quantity, [property: Sensitive] string Trader);
+public sealed record TradeRequest(string Symbol, int Quantity, [property: Sensitive] string Trader);
 public sealed record MarketPrice(decimal Price);
 public sealed record QuoteRequest(string Symbol);
 public sealed record Quote(decimal Bid, decimal Ask);
@@ -16,8 +16,8 @@ public static class IncidentsExample
         var routes = new IncidentRoutes();
         var placeOrder = Register(routes);
         using var journal = new IncidentJournal(journalPath, routes, TimeProvider.System);
-        await placeOrder.TraceAsync(journal, new PlaceOrder("EURUSD", 5, "alice@example.com"));
-        try { await placeOrder.TraceAsync(journal, new PlaceOrder("EURUSD", 0, "alice@example.com")); }
+        await placeOrder.TraceAsync(journal, new TradeRequest("EURUSD", 5, "alice@example.com"));
+        try { await placeOrder.TraceAsync(journal, new TradeRequest("EURUSD", 0, "alice@example.com")); }
         catch (InvalidOperationException e) { Console.WriteLine($"second order faulted as recorded: {e.Message}"); }
 
         Console.WriteLine("records read back:");
@@ -37,13 +37,13 @@ public static class IncidentsExample
         return 0;
     }
 
-    private static IncidentRoute<PlaceOrder> Register(IncidentRoutes routes)
+    private static IncidentRoute<TradeRequest> Register(IncidentRoutes routes)
     {
         routes.Context<MarketPrice>(IncidentContextPurpose.Replay);
-        return routes.Input<PlaceOrder>(HandleAsync);
+        return routes.Input<TradeRequest>(HandleAsync);
     }
 
-    private static async Task HandleAsync(PlaceOrder order, CancellationToken ct)
+    private static async Task HandleAsync(TradeRequest order, CancellationToken ct)
     {
         var price = IncidentLog.Context(() => new MarketPrice(1.0842m));
         var quote = await IncidentLog.InteractionAsync(new QuoteRequest(order.Symbol), () => Task.FromResult(new Quote(price.Price - 0.0001m, price.Price + 0.0001m)));
