@@ -416,12 +416,13 @@ internal sealed class AvaloniaRoutedInputAdapter : IDisposable
 
     /// <summary>
     /// The first ancestor with an automation id or name wins over bare type names. For example, a
-    /// TextBlock without a name inside a Button named "Save" gives "name:Save". If nothing has a
-    /// name, the source's own type is used, or "type:unknown" when the source is null.
+    /// TextBlock without a name inside a Button named "Save" gives "name:Save". Parts of a control's
+    /// template (such as PART_ContentPresenter) are passed over for the control that owns them. If
+    /// nothing has a name, the source's own type is used, or "type:unknown" when the source is null.
     /// </summary>
     private static string Target(object? source)
     {
-        return Elements(source).Select(Identifier)
+        return Elements(source).Where(element => element.TemplatedParent is null).Select(Identifier)
             .FirstOrDefault(identifier => !identifier.StartsWith("type:", StringComparison.Ordinal))
             ?? $"type:{source?.GetType().FullName ?? "unknown"}";
     }
