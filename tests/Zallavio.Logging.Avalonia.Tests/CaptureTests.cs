@@ -134,6 +134,22 @@ public sealed class CaptureTests : IDisposable
     }
 
     [AvaloniaFact]
+    public void Gesture_whose_capture_is_lost_is_cancelled()
+    {
+        using var capture = Start();
+        var form = Form();
+        IPointer? pointer = null;
+        form.Save.AddHandler(InputElement.PointerPressedEvent, (_, e) => pointer = e.Pointer, handledEventsToo: true);
+
+        form.Window.MouseDown(Center(form.Window, form.Save), MouseButton.Left);
+        pointer!.Capture(null);
+        form.Window.MouseUp(Center(form.Window, form.Save), MouseButton.Left);
+
+        Assert.Equal(new[] { "observed pointer down name:Save", "cancelled pointer capture-lost", "observed pointer up name:Save" },
+            Records(3).Select(Describe));
+    }
+
+    [AvaloniaFact]
     public void Inactive_top_level_is_not_recorded_unless_admitted()
     {
         var admitted = false;

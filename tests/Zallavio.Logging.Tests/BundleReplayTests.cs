@@ -73,6 +73,28 @@ public class BundleReplayTests
     }
 
     [Fact]
+    public async Task Replayed_interaction_fault_reaches_the_handler_with_its_recorded_type()
+    {
+        using var folder = new TempFolder();
+        var seen = new List<string>();
+        IncidentRoute<Order> Configure(IncidentRoutes routes) => routes.Input<Order>(async (order, ct) =>
+        {
+            try { await IncidentLog.InteractionAsync<QuoteRequest, Quote>(new QuoteRequest(order.Symbol), () => throw new TimeoutException("slow")); }
+            catch (Exception e) { seen.Add(e is IncidentReplayedInteractionException replayed ? "replayed " + replayed.RecordedType : e.GetType().FullName!); }
+        });
+        var routes = new IncidentRoutes();
+        var route = Configure(routes);
+        using var journal = new IncidentJournal(folder.File("j.db"), routes, TimeProvider.System);
+        await route.TraceAsync(journal, new Order("A", 1, "t"));
+        var path = journal.Export(Start, End, folder.File("b.irb")).Path;
+
+        var report = await journal.ReplayAsync(path, replayRoutes => Configure(replayRoutes));
+
+        Assert.True(report.Matches);
+        Assert.Equal(new[] { "System.TimeoutException", "replayed System.TimeoutException" }, seen);
+    }
+
+    [Fact]
     public async Task Anchored_export_replays_only_with_its_anchor()
     {
         var (folder, journal, route) = await RecordAsync(1);
