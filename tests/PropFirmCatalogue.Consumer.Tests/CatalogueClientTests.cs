@@ -27,9 +27,9 @@ public class CatalogueClientTests : IDisposable
 
     private CatalogueClient Client(string? cache = "") => new(new HttpClient(new SiteHandler(_site)), Base, cache == "" ? _cache : cache);
 
-    private void Publish(CatalogueReleaseDocument release, string? sha = null, string? channelReleaseId = null, int schema = 8)
+    private void Publish(CatalogueReleaseDocument release, string? sha = null, string? channelReleaseId = null, int schema = 8, byte[]? content = null)
     {
-        var bytes = Encoding.UTF8.GetBytes(CatalogueJson.SerializeRelease(release));
+        var bytes = content ?? Encoding.UTF8.GetBytes(CatalogueJson.SerializeRelease(release));
         var id = channelReleaseId ?? release.ReleaseId;
         var key = $"releases/{id}/schema/{schema}/catalogue.json";
         _site["/root/" + key] = bytes;
@@ -71,7 +71,7 @@ public class CatalogueClientTests : IDisposable
             case "digest": Publish(next, sha: new string('0', 64)); break;
             case "release-id": Publish(next, channelReleaseId: "r-3"); break;
             case "schema": Publish(next, schema: 7); break;
-            case "json": Publish(next); _site["/root/releases/r-2/schema/8/catalogue.json"] = "{"u8.ToArray(); _site["/root/channels/8/stable.json"] = Encoding.UTF8.GetBytes(CatalogueJson.SerializeChannel(new CatalogueChannelDocument { ReleaseId = "r-2", SchemaVersion = 8, ObjectKey = "releases/r-2/schema/8/catalogue.json", Sha256 = Convert.ToHexString(SHA256.HashData("{"u8.ToArray())) })); break;
+            case "json": Publish(next, content: "{"u8.ToArray()); break;
         }
 
         var result = await Client().LoadAsync();
