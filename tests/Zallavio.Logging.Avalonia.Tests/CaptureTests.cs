@@ -50,19 +50,14 @@ public sealed class CaptureTests : IDisposable
     private List<JsonElement> Records(int count)
     {
         var deadline = DateTime.UtcNow.AddSeconds(10);
-        List<JsonElement> records;
-        do
+        while (true)
         {
             Dispatcher.UIThread.RunJobs();
-            records = [.. _journal!.Read().Where(r => r.Phase == IncidentPhase.Input).Select(r => r.Payload)];
-        } while (records.Count < count && DateTime.UtcNow < deadline && Wait());
-        return records;
-    }
-
-    private static bool Wait()
-    {
-        Thread.Sleep(20);
-        return true;
+            List<JsonElement> records = [.. _journal!.Read().Where(r => r.Phase == IncidentPhase.Input).Select(r => r.Payload)];
+            if (records.Count >= count || DateTime.UtcNow >= deadline)
+                return records;
+            Thread.Sleep(20);
+        }
     }
 
     private static string Describe(JsonElement record)
