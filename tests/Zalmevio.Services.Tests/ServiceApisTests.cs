@@ -105,11 +105,17 @@ public class ServiceApisTests : IDisposable
     }
 
     [Fact]
-    public void RisksApi_updates_an_auto_liquidation()
+    public void RisksApi_updates_an_auto_liquidation_and_reads_a_product_margin()
     {
         _server.Answer = """{"id":8,"dailyLossAutoLiq":500}""";
         var updated = new RisksApi(Config()).UserAccountAutoLiqUpdate(new UserAccountAutoLiq { ["id"] = 8, ["dailyLossAutoLiq"] = 500 });
         Expect("POST", "/userAccountAutoLiq/update", """{"id":8,"dailyLossAutoLiq":500}""");
         Assert.Equal(500L, updated["dailyLossAutoLiq"]);
+
+        _server.Requests.Clear();
+        _server.Answer = """{"id":4,"initialMargin":1200}""";
+        var margin = new RisksApi(Config()).ProductMarginItem(4);
+        Expect("GET", "/productMargin/item", "?id=4");
+        Assert.Equal(1200L, margin["initialMargin"]);
     }
 }

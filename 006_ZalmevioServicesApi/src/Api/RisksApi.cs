@@ -60,38 +60,38 @@ namespace Zalmevio.Services.Api
 
         public List<Zalmevio.Services.Model.ProductMargin> ProductMarginDependents(long? masterid) => ProductMarginDependentsWithHttpInfo(masterid).Data;
         public ApiResponse<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginDependentsWithHttpInfo(long? masterid) =>
-            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginDependents", Method.Post, "/risks/productmargindependents", ApiOperation.Query("masterid", masterid));
+            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginDependents", Method.Get, "/productMargin/deps", ApiOperation.Query("masterid", masterid));
         public async System.Threading.Tasks.Task<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginDependentsAsync(long? masterid) => (await ProductMarginDependentsAsyncWithHttpInfo(masterid)).Data;
         public System.Threading.Tasks.Task<ApiResponse<List<Zalmevio.Services.Model.ProductMargin>>> ProductMarginDependentsAsyncWithHttpInfo(long? masterid) =>
-            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginDependents", Method.Post, "/risks/productmargindependents", ApiOperation.Query("masterid", masterid));
+            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginDependents", Method.Get, "/productMargin/deps", ApiOperation.Query("masterid", masterid));
 
         public Zalmevio.Services.Model.ProductMargin ProductMarginItem(long? id) => ProductMarginItemWithHttpInfo(id).Data;
         public ApiResponse<Zalmevio.Services.Model.ProductMargin> ProductMarginItemWithHttpInfo(long? id) =>
-            ApiOperation.Call<Zalmevio.Services.Model.ProductMargin>(this, "ProductMarginItem", Method.Post, "/risks/productmarginitem", ApiOperation.Query("id", id));
+            ApiOperation.Call<Zalmevio.Services.Model.ProductMargin>(this, "ProductMarginItem", Method.Get, "/productMargin/item", ApiOperation.Query("id", id));
         public async System.Threading.Tasks.Task<Zalmevio.Services.Model.ProductMargin> ProductMarginItemAsync(long? id) => (await ProductMarginItemAsyncWithHttpInfo(id)).Data;
         public System.Threading.Tasks.Task<ApiResponse<Zalmevio.Services.Model.ProductMargin>> ProductMarginItemAsyncWithHttpInfo(long? id) =>
-            ApiOperation.CallAsync<Zalmevio.Services.Model.ProductMargin>(this, "ProductMarginItem", Method.Post, "/risks/productmarginitem", ApiOperation.Query("id", id));
+            ApiOperation.CallAsync<Zalmevio.Services.Model.ProductMargin>(this, "ProductMarginItem", Method.Get, "/productMargin/item", ApiOperation.Query("id", id));
 
         public List<Zalmevio.Services.Model.ProductMargin> ProductMarginItems(List<long?> ids) => ProductMarginItemsWithHttpInfo(ids).Data;
         public ApiResponse<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginItemsWithHttpInfo(List<long?> ids) =>
-            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginItems", Method.Post, "/risks/productmarginitems", ApiOperation.Query("ids", ids, "csv"));
+            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginItems", Method.Get, "/productMargin/items", ApiOperation.Query("ids", ids, "csv"));
         public async System.Threading.Tasks.Task<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginItemsAsync(List<long?> ids) => (await ProductMarginItemsAsyncWithHttpInfo(ids)).Data;
         public System.Threading.Tasks.Task<ApiResponse<List<Zalmevio.Services.Model.ProductMargin>>> ProductMarginItemsAsyncWithHttpInfo(List<long?> ids) =>
-            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginItems", Method.Post, "/risks/productmarginitems", ApiOperation.Query("ids", ids, "csv"));
+            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginItems", Method.Get, "/productMargin/items", ApiOperation.Query("ids", ids, "csv"));
 
         public List<Zalmevio.Services.Model.ProductMargin> ProductMarginLDependents(List<long?> masterids) => ProductMarginLDependentsWithHttpInfo(masterids).Data;
         public ApiResponse<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginLDependentsWithHttpInfo(List<long?> masterids) =>
-            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginLDependents", Method.Post, "/risks/productmarginldependents", ApiOperation.Query("masterids", masterids, "csv"));
+            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginLDependents", Method.Get, "/productMargin/ldeps", ApiOperation.Query("masterids", masterids, "csv"));
         public async System.Threading.Tasks.Task<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginLDependentsAsync(List<long?> masterids) => (await ProductMarginLDependentsAsyncWithHttpInfo(masterids)).Data;
         public System.Threading.Tasks.Task<ApiResponse<List<Zalmevio.Services.Model.ProductMargin>>> ProductMarginLDependentsAsyncWithHttpInfo(List<long?> masterids) =>
-            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginLDependents", Method.Post, "/risks/productmarginldependents", ApiOperation.Query("masterids", masterids, "csv"));
+            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginLDependents", Method.Get, "/productMargin/ldeps", ApiOperation.Query("masterids", masterids, "csv"));
 
         public List<Zalmevio.Services.Model.ProductMargin> ProductMarginList() => ProductMarginListWithHttpInfo().Data;
         public ApiResponse<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginListWithHttpInfo() =>
-            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginList", Method.Get, "/risks/productmarginlist");
+            ApiOperation.Call<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginList", Method.Get, "/productMargin/list");
         public async System.Threading.Tasks.Task<List<Zalmevio.Services.Model.ProductMargin>> ProductMarginListAsync() => (await ProductMarginListAsyncWithHttpInfo()).Data;
         public System.Threading.Tasks.Task<ApiResponse<List<Zalmevio.Services.Model.ProductMargin>>> ProductMarginListAsyncWithHttpInfo() =>
-            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginList", Method.Get, "/risks/productmarginlist");
+            ApiOperation.CallAsync<List<Zalmevio.Services.Model.ProductMargin>>(this, "ProductMarginList", Method.Get, "/productMargin/list");
 
         public UserAccountAutoLiq UserAccountAutoLiqCreate(UserAccountAutoLiq body) => UserAccountAutoLiqCreateWithHttpInfo(body).Data;
         public ApiResponse<UserAccountAutoLiq> UserAccountAutoLiqCreateWithHttpInfo(UserAccountAutoLiq body) =>
