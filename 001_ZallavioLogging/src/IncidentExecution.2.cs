@@ -147,9 +147,9 @@ internal sealed class ReplayIncidentExecution : IncidentExecution
             // returned and replay can continue.
             if (recorded.Kind != requestDefinition.Kind) AddDifference($"Expected interaction '{recorded.Kind}', current code requested '{requestDefinition.Kind}'.");
             var requestJson = JsonSerializer.SerializeToElement(request, IncidentJson.Options);
-            // Request payloads are compared as JSON trees; a difference is noted but the recorded
-            // result is still used.
-            if (!JsonElement.DeepEquals(recorded.Payload, requestJson)) _differences.Add($"Interaction '{recorded.Kind}' request differs from the recording.");
+            // Request payloads are compared as JSON trees with sensitive values masked on both
+            // sides; a difference is noted but the recorded result is still used.
+            if (!JsonElement.DeepEquals(_schema.MaskSensitive(IncidentPhase.Interaction, recorded.Kind, recorded.Payload), _schema.MaskSensitive(IncidentPhase.Interaction, requestDefinition.Kind, requestJson))) _differences.Add($"Interaction '{recorded.Kind}' request differs from the recording.");
             // The result is awaited through the timeline, which can order completions across
             // interactions.
             return _timeline.WaitForInteractionAsync<TResult>(recorded, successDefinition.Kind, this);

@@ -89,15 +89,10 @@ internal static class IncidentReplay
             // reports no separate payload difference.
             if (expected.TerminalStatus == actual.Status && expected.Kind == actual.Kind)
             {
-                // Succeeded payloads are compared as recorded, while faulted and canceled payloads
-                // are masked on both sides first, so that differing sensitive values there do not
-                // count as a mismatch.
-                JsonElement expectedPayload = expected.TerminalStatus == IncidentTerminalStatus.Succeeded
-                    ? expected.Payload
-                    : schema.MaskSensitive(IncidentPhase.Terminal, expected.Kind, expected.Payload);
-                JsonElement actualPayload = actual.Status == IncidentTerminalStatus.Succeeded
-                    ? actual.Payload
-                    : schema.MaskSensitive(IncidentPhase.Terminal, actual.Kind, actual.Payload);
+                // Payloads are masked on both sides first, so that sensitive values, which the
+                // journal stores scrambled, do not count as a mismatch.
+                JsonElement expectedPayload = schema.MaskSensitive(IncidentPhase.Terminal, expected.Kind, expected.Payload);
+                JsonElement actualPayload = schema.MaskSensitive(IncidentPhase.Terminal, actual.Kind, actual.Payload);
                 if (!JsonElement.DeepEquals(expectedPayload, actualPayload))
                 {
                     differences.Add("The replay terminal payload differs from the recording.");

@@ -95,6 +95,28 @@ public class BundleReplayTests
     }
 
     [Fact]
+    public async Task Replay_of_sensitive_results_and_requests_matches_and_reports_a_changed_plain_field()
+    {
+        using var folder = new TempFolder();
+        IncidentRoute<Order, Receipt> Configure(IncidentRoutes routes, string suffix = "") => routes.Input<Order, Receipt>(async (order, ct) =>
+        {
+            await IncidentLog.InteractionAsync(new Receipt(order.Symbol, "desk-7"), () => Task.FromResult(new Quote(1m)));
+            return new Receipt(order.Symbol + suffix, "desk-7");
+        });
+        var routes = new IncidentRoutes();
+        var route = Configure(routes);
+        using var journal = new IncidentJournal(folder.File("j.db"), routes, TimeProvider.System);
+        await route.TraceAsync(journal, new Order("A", 1, "t"));
+        var path = journal.Export(Start, End, folder.File("b.irb")).Path;
+
+        var same = await journal.ReplayAsync(path, replayRoutes => Configure(replayRoutes));
+        var changed = await journal.ReplayAsync(path, replayRoutes => Configure(replayRoutes, "!"));
+
+        Assert.True(same.Matches, same.Results[0].Difference);
+        Assert.Contains("The replay terminal payload differs from the recording.", Assert.Single(changed.Results).Difference);
+    }
+
+    [Fact]
     public async Task Anchored_export_replays_only_with_its_anchor()
     {
         var (folder, journal, route) = await RecordAsync(1);

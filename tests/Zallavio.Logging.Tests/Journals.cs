@@ -10,6 +10,7 @@ public sealed record Price(decimal Value);
 public sealed record Note(string Text);
 public sealed record QuoteRequest(string Symbol);
 public sealed record Quote(decimal Bid);
+public sealed record Receipt(string Symbol, [property: Sensitive] string Desk);
 
 /// <summary>A temporary journal folder per test, and the bundle surgery that the damage tests need.</summary>
 public sealed class TempFolder : IDisposable
