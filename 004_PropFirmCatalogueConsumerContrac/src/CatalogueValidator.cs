@@ -546,15 +546,8 @@ public static class CatalogueValidator
             $"{path}.inactivityRules.qualifyingProfit",
             issues);
 
-        // The window was already checked through ValidateProperty above, so an invalid window is
-        // reported twice under two paths.
         foreach (var inactivity in policies.InactivityRules)
         {
-            ValidateDuration(
-                inactivity.Window,
-                $"{path}.inactivityRules",
-                issues);
-
             if (inactivity.MinimumQualifyingDays is < 0)
             {
                 Add(

@@ -45,11 +45,17 @@ public class CatalogueRulesTests
             FundedPolicies = new FundedPolicySet
             {
                 AccountConfigurations = [new FundedAccountConfiguration { AccountSize = new MonetaryAmount { Amount = 1, Currency = (CurrencyCode)99 } }],
+                InactivityRules = [new FundedInactivityRule
+                {
+                    Window = new Duration { Amount = -1, Unit = DurationUnit.CalendarDay }, MinimumQualifyingDays = 0,
+                    QualifyingProfit = new MonetaryAmount { Amount = 1, Currency = CurrencyCode.USD }, RollingWindow = true,
+                }],
             },
         };
         var manifest = new CatalogueManifest { SchemaVersion = 7, CatalogueVersion = "ABC", FirmIds = ["beta-capital"] };
 
-        var paths = CatalogueValidator.Validate(manifest, [bad, firms[1], firms[1]]).Issues.Select(issue => issue.Path).ToHashSet();
+        var issues = CatalogueValidator.Validate(manifest, [bad, firms[1], firms[1]]).Issues;
+        var paths = issues.Select(issue => issue.Path).ToHashSet();
 
         Assert.Subset(paths, new HashSet<string>
         {
@@ -57,6 +63,7 @@ public class CatalogueRulesTests
             "firms[Alpha].id", "firms[Alpha].name", "firms[Alpha].fundedAccountCapacity",
             "firms[Alpha].fundedAccountCapacity.programIds", "firms[Alpha].fundedPolicies.accountConfigurations.accountSize",
         });
+        Assert.Single(issues, issue => issue.Path == "firms[Alpha].fundedPolicies.inactivityRules");
     }
 
     [Fact]
