@@ -26,10 +26,13 @@ public static class CatalogueExample
             Console.WriteLine($"  {firm.Id}: {firm.Name} ({firm.Market}), aliases [{string.Join(", ", firm.Aliases)}], {firm.Programs.Count} program(s), " +
                 $"{firm.Programs.Sum(p => p.Policies.EnumeratePolicies().Count())} program policies");
 
-        var first = result.Snapshot.Firms[0];
-        var last = result.Snapshot.Firms[^1];
-        foreach (var reference in new[] { first.Id, last.Name.ToUpperInvariant(), last.Aliases.FirstOrDefault() ?? last.Id })
-            Console.WriteLine($"lookup '{reference}': {result.Snapshot.GetFirm(reference).Name}");
+        if (result.Snapshot.Firms.Count > 0)
+        {
+            var first = result.Snapshot.Firms[0];
+            var last = result.Snapshot.Firms[^1];
+            foreach (var reference in new[] { first.Id, last.Name.ToUpperInvariant(), last.Aliases.FirstOrDefault() ?? last.Id })
+                Console.WriteLine($"lookup '{reference}': {result.Snapshot.GetFirm(reference).Name}");
+        }
         Console.WriteLine($"lookup 'no-such-firm': found {result.Snapshot.TryGetFirm("no-such-firm", out _)}");
         try { result.Snapshot.GetFirm("no-such-firm"); }
         catch (KeyNotFoundException e) { Console.WriteLine($"  GetFirm: {e.Message}"); }
