@@ -48,7 +48,7 @@ public sealed class TempFolder : IDisposable
         var header = bytes.AsSpan(offset, 20).ToArray();
         BinaryPrimitives.WriteInt32LittleEndian(header.AsSpan(8), (int)encoded.Length);
         BinaryPrimitives.WriteInt32LittleEndian(header.AsSpan(12), changed.Length);
-        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(16), Crc32(encoded.ToArray()));
+        BinaryPrimitives.WriteUInt32LittleEndian(header.AsSpan(16), Crc32Checksum.Calculate(encoded.ToArray()));
         System.IO.File.WriteAllBytes(bundle, [.. bytes.AsSpan(0, offset), .. header, .. encoded.ToArray(), .. bytes.AsSpan(offset + 20 + compressed)]);
     }
 
@@ -57,17 +57,5 @@ public sealed class TempFolder : IDisposable
         var node = JsonNode.Parse(header)!;
         node["v"]!["applicationBuild"] = build;
         return System.Text.Encoding.UTF8.GetBytes(node.ToJsonString());
-    }
-
-    private static uint Crc32(byte[] bytes)
-    {
-        uint crc = 0xFFFFFFFFU;
-        foreach (byte item in bytes)
-        {
-            crc ^= item;
-            for (int bit = 0; bit < 8; bit++)
-                crc = (crc >> 1) ^ (0xEDB88320U & (uint)-(int)(crc & 1));
-        }
-        return ~crc;
     }
 }
