@@ -314,12 +314,12 @@ public static partial class IncidentBundle
         {
             using var encodedStream = new MemoryStream(encoded, writable: false);
             using var decoder = new BrotliStream(encodedStream, CompressionMode.Decompress);
-            using var payload = new MemoryStream(length);
-            decoder.CopyTo(payload);
+            var payload = new byte[length + 1];
+            var decoded = ReadAvailable(decoder, payload);
             // A successful checksum only shows the compressed bytes are intact; the decompressed
             // length must also equal the declared length.
-            return payload.Length == length
-                ? FrameReadResult.Complete(sequence!.Value, payload.ToArray())
+            return decoded == length
+                ? FrameReadResult.Complete(sequence!.Value, payload[..length])
                 : FrameReadResult.Dropped(sequence, "Bundle frame decompressed to an unexpected size.", true);
         }
         catch (InvalidDataException ex)
