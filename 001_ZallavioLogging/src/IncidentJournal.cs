@@ -50,9 +50,10 @@ public sealed class IncidentJournal : IDisposable
         _schema = schema;
         _timeProvider = timeProvider;
 
-        // GetDirectoryName returns null for a root path; the current directory is used then, so
-        // CreateDirectory still gets a path.
-        Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path) ?? ".");
+        // GetDirectoryName returns null for a root path and an empty string for a bare file name;
+        // the current directory is used then, so CreateDirectory still gets a path.
+        var directory = System.IO.Path.GetDirectoryName(path);
+        Directory.CreateDirectory(string.IsNullOrEmpty(directory) ? "." : directory);
         var builder = new SqliteConnectionStringBuilder
         {
             DataSource = path,

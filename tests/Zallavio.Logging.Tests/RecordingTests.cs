@@ -177,8 +177,11 @@ public class RecordingTests
     }
 
     [Fact]
-    public void Journal_of_another_schema_version_is_refused()
+    public void Journal_opens_at_a_bare_file_name_and_refuses_another_schema_version()
     {
+        var bare = $"bare-{Guid.NewGuid():N}.db";
+        try { new IncidentJournal(bare, new IncidentSchema(), TimeProvider.System).Dispose(); }
+        finally { File.Delete(bare); }
         using var folder = new TempFolder();
         using (var connection = new SqliteConnection($"Data Source={folder.File("old.db")};Pooling=False"))
         {
