@@ -53,7 +53,8 @@ public sealed class CatalogueClient
                 RefreshFailure: null,
                 cacheWriteFailure);
         }
-        catch (Exception exception) when (IsAvailabilityFailure(exception))
+        catch (Exception exception) when (IsAvailabilityFailure(exception)
+            || (exception is OperationCanceledException && !cancellationToken.IsCancellationRequested))
         {
             remoteFailure = exception;
         }

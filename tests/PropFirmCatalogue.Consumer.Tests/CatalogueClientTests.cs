@@ -16,16 +16,21 @@ public class CatalogueClientTests : IDisposable
 
     public void Dispose() => Directory.Delete(_cache, recursive: true);
 
-    /// <summary>Serves the site's bytes by path; any other path is a 404.</summary>
+    /// <summary>Serves the site's bytes by path; an empty entry never answers, any other path is a 404.</summary>
     private sealed class SiteHandler(Dictionary<string, byte[]> site) : HttpMessageHandler
     {
-        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken ct) =>
-            Task.FromResult(site.TryGetValue(request.RequestUri!.AbsolutePath, out var bytes)
-                ? new HttpResponseMessage(HttpStatusCode.OK) { Content = new ByteArrayContent(bytes) }
-                : new HttpResponseMessage(HttpStatusCode.NotFound));
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken ct)
+        {
+            if (!site.TryGetValue(request.RequestUri!.AbsolutePath, out var bytes))
+                return new HttpResponseMessage(HttpStatusCode.NotFound);
+            if (bytes.Length == 0)
+                await Task.Delay(Timeout.Infinite, ct);
+            return new HttpResponseMessage(HttpStatusCode.OK) { Content = new ByteArrayContent(bytes) };
+        }
     }
 
-    private CatalogueClient Client(string? cache = "") => new(new HttpClient(new SiteHandler(_site)), Base, cache == "" ? _cache : cache);
+    private CatalogueClient Client(string? cache = "") =>
+        new(new HttpClient(new SiteHandler(_site)) { Timeout = TimeSpan.FromSeconds(1) }, Base, cache == "" ? _cache : cache);
 
     private void Publish(CatalogueReleaseDocument release, string? sha = null, string? channelReleaseId = null, int schema = 8, byte[]? content = null)
     {
@@ -59,6 +64,7 @@ public class CatalogueClientTests : IDisposable
     [InlineData("release-id")]
     [InlineData("schema")]
     [InlineData("json")]
+    [InlineData("timeout")]
     public async Task Falls_back_to_the_cache_when_the_server_fails(string fault)
     {
         Publish(SampleCatalogue.Release("r-1"));
@@ -72,6 +78,7 @@ public class CatalogueClientTests : IDisposable
             case "release-id": Publish(next, channelReleaseId: "r-3"); break;
             case "schema": Publish(next, schema: 7); break;
             case "json": Publish(next, content: "{"u8.ToArray()); break;
+            case "timeout": _site["/root/channels/8/stable.json"] = []; break;
         }
 
         var result = await Client().LoadAsync();
