@@ -126,11 +126,9 @@ public static partial class IncidentBundle
         var metadata = bundle.Metadata;
         if (metadata.FormatVersion != FormatVersion)
             throw new IncidentReplayException($"Bundle format version {metadata.FormatVersion} is not supported.");
-        // The journal schema is fixed at 5 here and in CreateMetadata; the two must change
-        // together.
         if (metadata.FormatVersion == FormatVersion &&
-            metadata.JournalSchemaVersion != 5)
-            throw new IncidentReplayException($"Bundle journal schema {metadata.JournalSchemaVersion} does not match replay schema 5.");
+            metadata.JournalSchemaVersion != IncidentJournal.SchemaVersion)
+            throw new IncidentReplayException($"Bundle journal schema {metadata.JournalSchemaVersion} does not match replay schema {IncidentJournal.SchemaVersion}.");
         // Any dropped record blocks replay, including the ones that ReadFramed adds for damaged
         // frames or a mismatched inventory.
         if (bundle.Records.FirstOrDefault(record => record.Phase == IncidentPhase.Dropped) is { } dropped)
@@ -250,7 +248,7 @@ public static partial class IncidentBundle
     {
         var application = CurrentApplicationIdentity();
         return new IncidentBundleMetadata(
-            FormatVersion, 5, application.Name, application.Version,
+            FormatVersion, IncidentJournal.SchemaVersion, application.Name, application.Version,
             records.Select(static record => (long?)record.RunId).FirstOrDefault() ?? baseAnchor?.RunId,
             records.Select(static record => (long?)record.Sequence).FirstOrDefault(),
             records.Select(static record => (long?)record.Sequence).LastOrDefault(), baseAnchor)
